@@ -203,6 +203,9 @@ namespace IPS {
     /// </summary>
     /// <returns>List of module ident names</returns>
     public string[] GetStatusVariableIdents() {
+      TIDHeader ipsInstanceId = new TIDHeader();
+      ipsInstanceId.ID = ObjectID;
+      IPSServices.module.TIDHeaderValue = ipsInstanceId;
       return IPSServices.module.GetStatusVariableIdents();
     }
 
@@ -210,9 +213,9 @@ namespace IPS {
     ///   Returns one status variable identified by its ident.
     /// </summary>
     public IPSVariable GetStatusVariableByIdent(string ident) {
-      // This header is built but never passed to GetStatusVariable.
       TIDHeader ipsInstanceId = new TIDHeader();
       ipsInstanceId.ID = ObjectID;
+      IPSServices.module.TIDHeaderValue = ipsInstanceId;
       TIPSStatusVariable statusIPSVariable = IPSServices.module.GetStatusVariable(ident);
 
       // The cast throws InvalidCastException if the id is not a variable.
