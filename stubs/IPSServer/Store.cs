@@ -23,9 +23,9 @@ namespace IPSServer {
     public ushort parent;
     public string type;
     public string name;
-    public string info;
-    public string icon;
-    public string summary;
+    public string info = "";
+    public string icon = "";
+    public string summary = "";
     public int position;
     public bool hidden;
     public bool readOnly;
@@ -185,7 +185,7 @@ namespace IPSServer {
     /// Makes a new object under the root, with the next free id.
     /// </summary>
     public Obj create(string type) {
-      Obj o = new Obj { id = (ushort)(objects.Keys.Max() + 1), type = type, info = "", icon = "", summary = "" };
+      Obj o = new Obj { id = (ushort)(objects.Keys.Max() + 1), type = type };
       o.name = "Unnamed " + type.Substring(2) + " " + o.id;
       objects[o.id] = o;
       objects[0].children.Add(o.id);

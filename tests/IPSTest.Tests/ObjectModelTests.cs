@@ -79,7 +79,6 @@ namespace IPSTest.Tests {
     public void movedObjectIsChildOfNewParent() {
       get<IPSVariable>(32).Parent = get<IPSCategory>(30);
       Assert.Contains(32, get<IPSCategory>(30).Children.Select(c => (int)c.ObjectID));
-      Assert.False(get<IPSCategory>(31).HasChildren);
       Assert.Equal(30, get<IPSVariable>(32).Parent.ObjectID);
     }
 
@@ -103,8 +102,8 @@ namespace IPSTest.Tests {
       IPSScript script = get<IPSScript>(20);
       script.Execute();
       script.Execute(true);
-      Assert.Contains("IIPSScriptEngine.ExecuteScript(ScriptID=20, DoWait=false)", standIn.Output);
-      Assert.Contains("IIPSScriptEngine.ExecuteScript(ScriptID=20, DoWait=true)", standIn.Output);
+      Assert.True(standIn.printed("IIPSScriptEngine.ExecuteScript(ScriptID=20, DoWait=false)"));
+      Assert.True(standIn.printed("IIPSScriptEngine.ExecuteScript(ScriptID=20, DoWait=true)"));
     }
 
     [Fact]

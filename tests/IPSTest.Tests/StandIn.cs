@@ -36,6 +36,16 @@ namespace IPSTest.Tests {
       get { lock(output) { return output.ToArray(); } }
     }
 
+    /// <summary>
+    /// Whether the stand-in prints this line within 10 s; its output is read on another thread.
+    /// </summary>
+    public bool printed(string line) {
+      for(int i = 0; i < 100 && !Output.Contains(line); i++) {
+        Thread.Sleep(100);
+      }
+      return Output.Contains(line);
+    }
+
     public void Dispose() {
       if(!server.HasExited) server.Kill();
       server.WaitForExit();
