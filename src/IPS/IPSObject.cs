@@ -366,8 +366,8 @@ namespace IPS {
     }
 
     /// <summary>
-    /// Throws NullReferenceException when built without a variable. var.Profile and var.Value reach
-    /// the server if not yet loaded.
+    /// Throws NullReferenceException when built without a variable. var.Profile reaches the server if
+    /// not yet loaded.
     /// </summary>
     public string profileFormattedValue {
         get {
@@ -385,7 +385,7 @@ namespace IPS {
                     if(Type == TIPSVarType.vtBoolean) {
                         // Booleans are compared as "1"/"0" because associations hold numbers, e.g.
                         // true matches an association with Value 1.
-                        val = var.Value.Val.ValueBoolean ? "1" : "0";
+                        val = Val.ValueBoolean ? "1" : "0";
                     }
                     foreach(TIPSValueAssociation assoc in var.Profile.Associations) {
                         if(val == assoc.Value.ToString()) {

@@ -37,6 +37,12 @@ namespace IPSTest.Tests {
       Assert.Equal(expected, get<IPSVariable>(id).Value.profileFormattedValue);
     }
 
+    [Fact]
+    public void heldBooleanIsFormattedByItsOwnValue() {
+      TIPSVarValue off = new TIPSVarValue { ValueType = TIPSVarType.vtBoolean, ValueBoolean = false };
+      Assert.Equal("Off", new IPSValue(get<IPSVariable>(2), off).profileFormattedValue);
+    }
+
     [Theory]
     [InlineData(11, "True")]
     [InlineData(12, "42")]
