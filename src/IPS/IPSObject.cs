@@ -470,7 +470,7 @@ namespace IPS {
                     Val.ValueInteger = Convert.ToInt32(value);
                     break;
                 case TIPSVarType.vtString:
-                    Val.ValueString = (string)value;
+                    Val.ValueString = value;
                     break;
                 case TIPSVarType.vtFloat:
                     Val.ValueFloat = Convert.ToDouble(value);
